@@ -26,8 +26,11 @@ public class UIControllers : MonoBehaviour
 
     public void ButtonActions(string btnNmae)
     {
-     
-
+        switch (btnNmae)
+        {
+            case "ShootDown": ShootDown(); break;
+            case "ShootUp": ShootUp(); break;
+        }
     }
 
     public void ShootDown()
