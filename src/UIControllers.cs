@@ -35,6 +35,7 @@ public class UIControllers : MonoBehaviour
 
     public void ShootDown()
     {
+        StopAllCoroutines();
         // Both components drive the same player, so the Animator is switched off for the legacy
         // clip to show.
         animator.enabled = false;

@@ -13,6 +13,7 @@ public class MonoBehaviour : Behaviour
 {
     public MonoBehaviour() => GetType().GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
     public void StartCoroutine(System.Collections.IEnumerator routine) { while (routine.MoveNext()) { } }
+    public void StopAllCoroutines() { }
 }
 public class WaitForSeconds
 {
